@@ -43,30 +43,19 @@ namespace conversatransactionapp
             Assert.False(Find<GroupBox>(form, "grpbox_body2").Visible);
         }
 
-        [Fact]
-        public void ConvertirDividesTheAmountByTheEuroRate()
+        [Theory]
+        [InlineData("radioButton1", "txtbox_head1", "txtbox_body1", "BTNbody_1", "txtbox_body2", "10.8", "108", "10.00")]
+        [InlineData("radioButton2", "txtbox_head2", "txtbox_body3", "button1", "txtbox_body4", "4", "10", "2.50")]
+        public void ConvertirDividesTheAmountByTheRate(string radio, string rateBox, string amountBox, string button, string resultBox, string rate, string amount, string expected)
         {
             using var form = ShowForm();
-            Find<RadioButton>(form, "radioButton1").Checked = true;
-            Type(form, "txtbox_head1", "10.8");
-            Type(form, "txtbox_body1", "108");
+            Find<RadioButton>(form, radio).Checked = true;
+            Type(form, rateBox, rate);
+            Type(form, amountBox, amount);
 
-            Find<Button>(form, "BTNbody_1").PerformClick();
+            Find<Button>(form, button).PerformClick();
 
-            Assert.Equal("10.00", Text(form, "txtbox_body2"));
-        }
-
-        [Fact]
-        public void ConvertirDividesTheAmountByTheDollarRate()
-        {
-            using var form = ShowForm();
-            Find<RadioButton>(form, "radioButton2").Checked = true;
-            Type(form, "txtbox_head2", "4");
-            Type(form, "txtbox_body3", "10");
-
-            Find<Button>(form, "button1").PerformClick();
-
-            Assert.Equal("2.50", Text(form, "txtbox_body4"));
+            Assert.Equal(expected, Text(form, resultBox));
         }
 
         [Fact]
